@@ -71,5 +71,6 @@ public partial class View_Page_ResourceManage_VMTemplete : System.Web.UI.Page, S
     /// 要进行修改，请将字段声明从设计器文件移到代码隐藏文件。
     /// </remarks>
     protected global::System.Web.UI.WebControls.Panel AdminDetailPanel;
+    protected global::Telerik.Web.UI.RadGrid TemplateGrid;
     #endregion
 }

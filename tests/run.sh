@@ -1,0 +1,9 @@
+setsid make run > /dev/null 2>&1 &
+url=http://127.0.0.1:8080/VMTemplete.aspx
+pass=0 fail=0
+check() { if [ "$(grep -o '<td>[^<]*</td>' <<< "$page" | tr -d '\n')" = "$1" ]; then pass=$((pass+1)); else fail=$((fail+1)); fi; }
+page=$(curl -s --retry 9 --retry-connrefused $url)
+check '<td>debian-12</td><td>windows-2019</td>'
+kill -- -$!
+echo "$pass passed, $fail failed"
+[ $fail = 0 ]
