@@ -15,6 +15,13 @@ public class Controller_Template
             list.Add(new Controller_Template { Name = line });
         return list;
     }
+
+    public void DeleteTemplate(Controller_Template template)
+    {
+        List<string> lines = new List<string>(File.ReadAllLines(path));
+        lines.Remove(template.Name);
+        File.WriteAllLines(path, lines);
+    }
 }
 
 public class Controller_TemplateCollection : List<Controller_Template> { }

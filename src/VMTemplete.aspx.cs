@@ -30,7 +30,8 @@ public partial class View_Page_ResourceManage_VMTemplete : System.Web.UI.Page, S
 
     protected void TemplateGrid_DeleteCommand(object sender, GridCommandEventArgs e)
     {
-
+        tController.DeleteTemplate(tCollection[e.Item.ItemIndex]);
+        DataBinde();
     }
     /// <summary>
     /// Loads the current template list into tCollection, makes it the grid's data source and calls
