@@ -19,22 +19,14 @@ namespace Telerik.Web.UI
 
         protected override void OnRowDeleting(GridViewDeleteEventArgs e)
         {
-            GridCommandEventArgs args = new GridCommandEventArgs();
-            args.Item = new GridItem();
-            args.Item.ItemIndex = e.RowIndex;
-            if (DeleteCommand != null) DeleteCommand(this, args);
+            if (DeleteCommand != null)
+                DeleteCommand(this, new GridCommandEventArgs { Item = new GridItem { ItemIndex = e.RowIndex } });
         }
     }
 
     public class GridNeedDataSourceEventArgs : EventArgs { }
 
-    public class GridCommandEventArgs : EventArgs
-    {
-        public GridItem Item;
-    }
+    public class GridCommandEventArgs : EventArgs { public GridItem Item; }
 
-    public class GridItem
-    {
-        public int ItemIndex;
-    }
+    public class GridItem { public int ItemIndex; }
 }
