@@ -13,10 +13,10 @@ public partial class View_Page_ResourceManage_VMTemplete : System.Web.UI.Page, S
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (IsPostBack) return;
         Page.DataBind();
-        // Runs on every request, postbacks included, so the grid's data source is replaced by a
-        // fresh template list each time and the grid shows no state carried over from the previous
-        // request.
+        // Runs on the first request only, so that a postback keeps the grid's state and its
+        // commands; DeleteCommand rebinds the grid.
         DataBinde();
     }
 
@@ -30,7 +30,7 @@ public partial class View_Page_ResourceManage_VMTemplete : System.Web.UI.Page, S
 
     protected void TemplateGrid_DeleteCommand(object sender, GridCommandEventArgs e)
     {
-        tController.DeleteTemplate(tCollection[e.Item.ItemIndex]);
+        tController.DeleteTemplate(tController.GetTemplateList()[e.Item.ItemIndex]);
         DataBinde();
     }
     /// <summary>
